@@ -1,0 +1,10 @@
+using System.Windows;
+
+namespace webViewApp
+{
+public partial class App : System.Windows.Application
+
+
+{
+}
+}
