@@ -3,8 +3,6 @@ using System.Windows;
 namespace webViewApp
 {
 public partial class App : System.Windows.Application
-
-
 {
 }
 }
